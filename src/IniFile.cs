@@ -35,13 +35,14 @@ namespace ImageSorter
         {
             List<string> lines = ReadLines();
             int index = IndexOf(lines, key);
+            string line = key + "=" + value;
             if (index >= 0)
             {
-                lines[index] = key + "=" + value;
+                lines[index] = line;
             }
             else
             {
-                lines.Add(key + "=" + value);
+                lines.Add(line);
             }
             File.WriteAllLines(path, lines);
         }
